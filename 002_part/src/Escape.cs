@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Escape : UnityEngine.MonoBehaviour
+{
+	public virtual void Start ()
+	{
+	}
+
+	public virtual void Update ()
+	{
+		// On Android the back button reports as Escape; true only on the press frame.
+		if (Input.GetKeyDown(KeyCode.Escape))
+		{
+			Application.Quit();
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Sleep : UnityEngine.MonoBehaviour
+{
+	public virtual void Start ()
+	{
+		// Global screen setting, so it stays in effect after this object is gone.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
+	}
+
+	public virtual void Update ()
+	{
+		
+	}
+
+	public virtual void Main()
+	{
+	}
+}
