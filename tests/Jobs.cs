@@ -72,4 +72,14 @@ public class Jobs
 		Environment.SetEnvironmentVariable("UNITY_NO_ADS", null);
 		Assert.Equal("Advertisement.Show default\nApplication.LoadLevel mainmenu\n", Send(new menu2(), "Awake", "ShowAdvertisement"));
 	}
+
+	[Fact]
+	public void PlayerLoadsTheLevelAfterItsFrameAndStopsAtQuit()
+	{
+		Application.quit = false;
+		Console.SetIn(new StringReader("touch 1\nCat2 OnMouseDown\nkey Escape\nCat1 OnMouseDown\n"));
+		typeof(Cat1).Assembly.EntryPoint.Invoke(null, [new string[0]]);
+		Assert.Matches("(?s)LoadLevel cat2.*Loaded cat2.*Vibrate.*Quit", output.ToString());
+		Assert.DoesNotContain("cat1", output.ToString());
+	}
 }
