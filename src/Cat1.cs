@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Cat1 : UnityEngine.MonoBehaviour
+public class Cat1 : MonoBehaviour
 {
 	public virtual void OnMouseDown ()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Cat2 : UnityEngine.MonoBehaviour
+public class Cat2 : MonoBehaviour
 {
 	public virtual void OnMouseDown ()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Cat3 : UnityEngine.MonoBehaviour
+public class Cat3 : MonoBehaviour
 {
 	public virtual void OnMouseDown ()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Cat4 : UnityEngine.MonoBehaviour
+public class Cat4 : MonoBehaviour
 {
 	public virtual void OnMouseDown ()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Escape : UnityEngine.MonoBehaviour
+public class Escape : MonoBehaviour
 {
 	public virtual void Start ()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Gettomenu : UnityEngine.MonoBehaviour
+public class Gettomenu : MonoBehaviour
 {
 	public virtual void OnMouseDown ()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Sleep : UnityEngine.MonoBehaviour
+public class Sleep : MonoBehaviour
 {
 	public virtual void Start ()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class purr : UnityEngine.MonoBehaviour
+public class purr : MonoBehaviour
 {
 	public virtual void Start ()
 	{
