@@ -7,9 +7,7 @@ public class purr : MonoBehaviour
 	public virtual void Start ()
 	{
 		// Read once in Start, so only touches present at scene start cause vibration.
-		var touchCount = Input.touchCount;
-		
-		if (touchCount > 0)
+		if (Input.touchCount > 0)
 		{
 			Handheld.Vibrate();
 		}
